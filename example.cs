@@ -1,4 +1,5 @@
 #:project src
+#:property PublishAot=false
 using RPCDownloader;
 
 foreach (var type in new[] { typeof(WebUrlEnum), typeof(ServiceNameEnum), typeof(ProductTypeEnum), typeof(SetupTypeEnum) })
